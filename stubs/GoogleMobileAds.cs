@@ -1,0 +1,28 @@
+// Stand-in for the Google Mobile Ads SDK: no ad network; an ad loads at once.
+using System;
+
+namespace GoogleMobileAds.Api;
+
+public enum AdSize { Banner }
+
+public enum AdPosition { Top }
+
+public class AdRequest {
+	public class Builder {
+		public AdRequest Build () => new();
+	}
+}
+
+public class BannerView (string adUnitId, AdSize size, AdPosition position) {
+	public void LoadAd (AdRequest request) => Console.WriteLine($"{size} banner at {position}: {adUnitId}");
+}
+
+public class InterstitialAd (string adUnitId) {
+	bool loaded;
+	public void LoadAd (AdRequest request) => loaded = true;
+	public bool IsLoaded () => loaded;
+	public void Show () {
+		Console.WriteLine($"interstitial: {adUnitId}");
+		loaded = false;
+	}
+}
