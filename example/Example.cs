@@ -1,15 +1,16 @@
-// Plays Unity's part: makes the menu's and the level's objects and calls their Start and OnTriggerEnter.
-using System;
+// Plays Unity's part for the scripts.
 using UnityEngine;
 
 class Example {
 	
 	static void Main (string[] tags) {
-		new AdmobBanner().SendMessage("Start");
+		AdmobBanner banner = new AdmobBanner();
+		banner.SendMessage("Start");
 		AdmobMenuScript menu = new AdmobMenuScript();
 		menu.SendMessage("Start");
 		menu.showAd();
 		menu.showAd();
+		banner.SendMessage("OnDestroy");
 		
 		Application.loadedLevelName = "Level1";
 		foreach (string tag in tags) {
@@ -18,6 +19,7 @@ class Example {
 			player.SendMessage("Start");
 			player.SendMessage("OnTriggerEnter", new Collider { tag = tag });
 			Console.WriteLine($"{tag} time scale: {Time.timeScale}");
+			player.SendMessage("OnDestroy");
 		}
 	}
 }

@@ -24,4 +24,7 @@ public class AdmobMenuScript : MonoBehaviour {
 	}
 
 
+	void OnDestroy () {
+		this.interstitial.Destroy();
+	}
 }

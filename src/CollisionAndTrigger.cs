@@ -43,4 +43,8 @@ public class CollisionAndTrigger : MonoBehaviour {
 		}
 		}
 	}
+	
+	void OnDestroy () {
+		this.interstitial.Destroy();
+	}
 }

@@ -1,6 +1,4 @@
-// Stand-in for the Google Mobile Ads SDK: no ad network; an ad loads at once.
-using System;
-
+// Stand-in for the Google Mobile Ads SDK: an ad loads at once.
 namespace GoogleMobileAds.Api;
 
 public enum AdSize { Banner }
@@ -15,6 +13,7 @@ public class AdRequest {
 
 public class BannerView (string adUnitId, AdSize size, AdPosition position) {
 	public void LoadAd (AdRequest request) => Console.WriteLine($"{size} banner at {position}: {adUnitId}");
+	public void Destroy () => Console.WriteLine("banner destroyed");
 }
 
 public class InterstitialAd (string adUnitId) {
@@ -25,4 +24,5 @@ public class InterstitialAd (string adUnitId) {
 		Console.WriteLine($"interstitial: {adUnitId}");
 		loaded = false;
 	}
+	public void Destroy () => Console.WriteLine("interstitial destroyed");
 }

@@ -1,6 +1,4 @@
-// Stand-in for the Unity engine: only what the scripts and the start use.
-using System;
-using System.Collections.Generic;
+// Stand-in for the Unity engine.
 using System.Reflection;
 
 namespace UnityEngine;
@@ -10,8 +8,8 @@ public class MonoBehaviour {
 }
 
 public class GameObject {
-	static readonly Dictionary<string, GameObject> named = [];
-	readonly string name;
+	static Dictionary<string, GameObject> named = [];
+	string name;
 	public object component;
 	public GameObject (string name) => named[this.name = name] = this;
 	public static GameObject FindGameObjectWithTag (string tag) => named.GetValueOrDefault(tag);
